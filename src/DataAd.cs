@@ -19,15 +19,15 @@ public class DataAd : MonoBehaviour {
 		return Random.Range (0, 100) < rando;
 	}
 
-	private static DataAd instan;
+	private static DataAd instance;
 	public static DataAd Instance{
 		get{ 
-			if (instan == null) {
+			if (instance == null) {
 				GameObject go = new GameObject ();
-				instan = go.AddComponent<DataAd> ();
+				instance = go.AddComponent<DataAd> ();
 				DontDestroyOnLoad (go);
 			}
-			return instan;
+			return instance;
 		}
 	}
 
